@@ -15,7 +15,7 @@ namespace SilverlightApplication2
             AssociatedObject.MouseRightButtonDown += ArgsHandled;
             // The menu opens on release, after the press was suppressed.
             AssociatedObject.MouseRightButtonUp += OpenContextMenu;
-            // The same menu instance stays set on the grid even after the behavior detaches.
+            // The menu stays set on the grid until the behavior detaches.
             AssociatedObject.SetValue(RadContextMenu.ContextMenuProperty, contextMenu);
             // Called again on a second attach, this adds a duplicate entry, since the menu lives
             // as long as the behavior.
@@ -27,6 +27,7 @@ namespace SilverlightApplication2
         {
             AssociatedObject.MouseRightButtonDown -= ArgsHandled;
             AssociatedObject.MouseRightButtonUp -= OpenContextMenu;
+            AssociatedObject.ClearValue(RadContextMenu.ContextMenuProperty);
             base.OnDetaching();
         }
 

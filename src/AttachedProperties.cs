@@ -39,8 +39,7 @@ namespace SilverlightApplication2
             var enabled = (bool)args.NewValue;
             if (enabled)
             {
-                var mapViewBehavior = new ContextMenuBehavior();
-                behaviors.Add(mapViewBehavior);
+                behaviors.Add(new ContextMenuBehavior());
             }
         }
     }
